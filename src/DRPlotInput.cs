@@ -270,7 +270,7 @@ namespace CelestialTools
                 cboDestL.Enabled = true;
                 txtDestLoDeg.ReadOnly = false;
                 txtDestLoMin.ReadOnly = false;
-                cboDestL.Enabled = true;
+                cboDestLo.Enabled = true;
                 txtCourse.ReadOnly = true; txtCourse.Clear();
                 txtSpeed.ReadOnly = true; txtSpeed.Clear();
                 txtDistance.ReadOnly = true; txtDistance.Clear();
@@ -289,16 +289,16 @@ namespace CelestialTools
                 DTDest.Enabled = false;
                 txtDestLDeg.ReadOnly = true; txtDestLDeg.Clear();
                 txtDestLMin.ReadOnly = true; txtDestLMin.Clear();
-                cboDestL.Enabled = true;
+                cboDestL.Enabled = false;
                 txtDestLoDeg.ReadOnly = true; txtDestLoDeg.Clear();
                 txtDestLoMin.ReadOnly = true; txtDestLoMin.Clear();
-                cboDestL.Enabled = false;
-                txtCourse.ReadOnly = true;
-                txtSpeed.ReadOnly = true;
-                txtDistance.ReadOnly = true;
-                txtElapsedDay.ReadOnly = true;
-                txtElapsedHr.ReadOnly = true;
-                txtElapsedMin.ReadOnly = true;
+                cboDestLo.Enabled = false;
+                txtCourse.ReadOnly = false;
+                txtSpeed.ReadOnly = false;
+                txtDistance.ReadOnly = false;
+                txtElapsedDay.ReadOnly = false;
+                txtElapsedHr.ReadOnly = false;
+                txtElapsedMin.ReadOnly = false;
                 OptionsChanging = false;
             }
         }
@@ -513,8 +513,56 @@ namespace CelestialTools
             }
         }
 
+        /// <summary>
+        /// This reads the start, course, distance and elapsed time, and fills in the destination
+        /// reached by rhumb line and its date and time.
+        /// </summary>
         private void CalcDestination()
         {
+            // check general input
+            if (!EditGenlInfo())
+            {
+                return;
+            }
+            WorkOrig.Latitude = Form12.DecimalDegrees(txtStLDeg, txtStLMin, cboStL, "S");
+            WorkOrig.Longitude = Form12.DecimalDegrees(txtStLoDeg, txtStLoMin, cboStLo, "W");
+            var WorkCourse = Convert.ToDouble(txtCourse.Text) * Math.PI / 180.0d;
+            var WorkDistance = Convert.ToDouble(txtDistance.Text);
+            var ElapsedSpan = new TimeSpan(Convert.ToInt32(txtElapsedDay.Text), Convert.ToInt32(txtElapsedHr.Text), Convert.ToInt32(txtElapsedMin.Text), 0);
+            // The inverse of Form12's sailing: the difference of latitude is the distance along
+            // the meridian, and the departure, divided by q, gives the difference of longitude.
+            var DLatDec = WorkOrig.Latitude + WorkDistance / 60.0d * Math.Cos(WorkCourse);
+            var DLngDec = WorkOrig.Longitude + WorkDistance / 60.0d * Math.Sin(WorkCourse) / Form12.RhumbFactor(WorkOrig.Latitude, DLatDec);
+            // Past the 180th meridian the longitude comes round from the other side.
+            if (DLngDec > 180d)
+            {
+                DLngDec -= 360d;
+            }
+            else if (DLngDec < -180d)
+            {
+                DLngDec += 360d;
+            }
+            WorkDest.Latitude = DLatDec;
+            WorkDest.Longitude = DLngDec;
+            // Held true, as in the mode switch, so filling the fields pops no message.
+            OptionsChanging = true;
+            ShowDegMin(DLatDec, txtDestLDeg, txtDestLMin);
+            cboDestL.SelectedIndex = DLatDec < 0d ? 1 : 0;
+            ShowDegMin(DLngDec, txtDestLoDeg, txtDestLoMin);
+            cboDestLo.SelectedIndex = DLngDec < 0d ? 0 : 1;
+            DTDest.Value = DTStart.Value.Add(ElapsedSpan);
+            OptionsChanging = false;
+        }
+
+        /// <summary>
+        /// Whole degrees and minutes to one decimal. The minutes are rounded first, so 59.96'
+        /// shows as the next degree and 0.0'.
+        /// </summary>
+        private static void ShowDegMin(double DecDeg, TextBox DegOut, TextBox MinOut)
+        {
+            var Tenths = (long)Math.Round(Math.Abs(DecDeg) * 600.0d);
+            DegOut.Text = (Tenths / 600L).ToString();
+            MinOut.Text = (Tenths % 600L / 10.0d).ToString("0.0");
         }
 
         private bool EditGenlInfo()
