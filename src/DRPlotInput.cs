@@ -532,16 +532,8 @@ namespace CelestialTools
             // The inverse of Form12's sailing: the difference of latitude is the distance along
             // the meridian, and the departure, divided by q, gives the difference of longitude.
             var DLatDec = WorkOrig.Latitude + WorkDistance / 60.0d * Math.Cos(WorkCourse);
-            var DLngDec = WorkOrig.Longitude + WorkDistance / 60.0d * Math.Sin(WorkCourse) / Form12.RhumbFactor(WorkOrig.Latitude, DLatDec);
             // Past the 180th meridian the longitude comes round from the other side.
-            if (DLngDec > 180d)
-            {
-                DLngDec -= 360d;
-            }
-            else if (DLngDec < -180d)
-            {
-                DLngDec += 360d;
-            }
+            var DLngDec = Form12.Within180(WorkOrig.Longitude + WorkDistance / 60.0d * Math.Sin(WorkCourse) / Form12.RhumbFactor(WorkOrig.Latitude, DLatDec));
             WorkDest.Latitude = DLatDec;
             WorkDest.Longitude = DLngDec;
             // Held true, as in the mode switch, so filling the fields pops no message.

@@ -37,15 +37,7 @@ namespace CelestialTools
             var Lat2 = DecimalDegrees(txtL2Deg, txtL2Min, cboL2, "S");
             // The difference of longitude is taken the short way, into -180..180, so a passage
             // across the 180th meridian is not sent the long way round the world.
-            var DLong = DecimalDegrees(txtLo2Deg, txtLo2Min, cboLo2, "W") - DecimalDegrees(txtLo1Deg, txtLo1Min, cboLo1, "W");
-            if (DLong > 180d)
-            {
-                DLong -= 360d;
-            }
-            else if (DLong < -180d)
-            {
-                DLong += 360d;
-            }
+            var DLong = Within180(DecimalDegrees(txtLo2Deg, txtLo2Min, cboLo2, "W") - DecimalDegrees(txtLo1Deg, txtLo1Min, cboLo1, "W"));
             // Departure is q times the difference of longitude; since q = dLat / dPsi is positive,
             // atan2(departure, dLat) is the course atan2(dLong, dPsi).
             var DLat = Lat2 - Lat1;
@@ -83,6 +75,22 @@ namespace CelestialTools
         {
             var DecDeg = Convert.ToDouble(DegIn.Text) + Convert.ToDouble(MinIn.Text) / 60.0d;
             return string.Compare(HemiIn.Text, NegHemi, false) == 0 ? -DecDeg : DecDeg;
+        }
+
+        /// <summary>
+        /// Degrees of longitude brought into -180..180, one turn at the most.
+        /// </summary>
+        internal static double Within180(double Degrees)
+        {
+            if (Degrees > 180d)
+            {
+                return Degrees - 360d;
+            }
+            else if (Degrees < -180d)
+            {
+                return Degrees + 360d;
+            }
+            return Degrees;
         }
 
         /// <summary>
