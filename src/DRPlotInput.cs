@@ -152,7 +152,7 @@ namespace CelestialTools
                     SendMsgBx("Invalid Latitude Degree - must be integer between 0 and 90", MessageBoxIcon.Hand);
                     return false;
                 }
-                else if (testfld > 0 & testfld < 90)
+                else if (testfld >= 0 & testfld < 90)
                 {
                     return true;
                 }
@@ -212,7 +212,7 @@ namespace CelestialTools
                     SendMsgBx("Invalid Longitude Degree - must be integer between 0 and 180", MessageBoxIcon.Hand);
                     return false;
                 }
-                else if (testfld > 0 & testfld < 180)
+                else if (testfld >= 0 & testfld < 180)
                 {
                     return true;
                 }
@@ -379,16 +379,16 @@ namespace CelestialTools
                 testfld = Convert.ToDouble(decfld);
                 if (!testflag)
                 {
-                    SendMsgBx("Invalid Minutes Field - must be decimal > 0.0 and < 60.0", MessageBoxIcon.Hand);
+                    SendMsgBx("Invalid Minutes Field - must be decimal >= 0.0 and < 60.0", MessageBoxIcon.Hand);
                     return false;
                 }
-                else if (testfld > 0d & testfld < 60.0d)
+                else if (testfld >= 0d & testfld < 60.0d)
                 {
                     return true;
                 }
                 else
                 {
-                    SendMsgBx("Invalid Minutes Field - must be decimal > 0.0 and < 60.0", MessageBoxIcon.Hand);
+                    SendMsgBx("Invalid Minutes Field - must be decimal >= 0.0 and < 60.0", MessageBoxIcon.Hand);
                     return false;
                 }
             }
@@ -424,8 +424,8 @@ namespace CelestialTools
         /// </summary>
         private void CalcCourseSpeedTimeDistance()
         {
-            // check general input
-            if (!EditGenlInfo())
+            // check general input, then the coordinates as they are checked on typing
+            if (!EditGenlInfo() || !EditPositionFields(txtStLDeg, txtStLMin, txtStLoDeg, txtStLoMin) || !EditPositionFields(txtDestLDeg, txtDestLMin, txtDestLoDeg, txtDestLoMin))
             {
                 return;
             }
@@ -519,21 +519,33 @@ namespace CelestialTools
         /// </summary>
         private void CalcDestination()
         {
-            // check general input
-            if (!EditGenlInfo())
+            // check general input, the start as it is checked on typing, then the legs' numbers
+            if (!EditGenlInfo() || !EditPositionFields(txtStLDeg, txtStLMin, txtStLoDeg, txtStLoMin))
             {
+                return;
+            }
+            double WorkCourse, WorkDistance;
+            int ElapsedDay, ElapsedHr, ElapsedMin;
+            if (!(double.TryParse(txtCourse.Text, out WorkCourse) & double.TryParse(txtDistance.Text, out WorkDistance) & int.TryParse(txtElapsedDay.Text, out ElapsedDay) & int.TryParse(txtElapsedHr.Text, out ElapsedHr) & int.TryParse(txtElapsedMin.Text, out ElapsedMin)))
+            {
+                SendMsgBx("Please enter NUMERIC course and distance and WHOLE elapsed days, hours and minutes", MessageBoxIcon.Hand);
                 return;
             }
             WorkOrig.Latitude = Form12.DecimalDegrees(txtStLDeg, txtStLMin, cboStL, "S");
             WorkOrig.Longitude = Form12.DecimalDegrees(txtStLoDeg, txtStLoMin, cboStLo, "W");
-            var WorkCourse = Convert.ToDouble(txtCourse.Text) * Math.PI / 180.0d;
-            var WorkDistance = Convert.ToDouble(txtDistance.Text);
-            var ElapsedSpan = new TimeSpan(Convert.ToInt32(txtElapsedDay.Text), Convert.ToInt32(txtElapsedHr.Text), Convert.ToInt32(txtElapsedMin.Text), 0);
+            WorkCourse = WorkCourse * Math.PI / 180.0d;
+            var ElapsedSpan = new TimeSpan(ElapsedDay, ElapsedHr, ElapsedMin, 0);
             // The inverse of Form12's sailing: the difference of latitude is the distance along
             // the meridian, and the departure, divided by q, gives the difference of longitude.
             var DLatDec = WorkOrig.Latitude + WorkDistance / 60.0d * Math.Cos(WorkCourse);
             // Past the 180th meridian the longitude comes round from the other side.
             var DLngDec = Form12.Within180(WorkOrig.Longitude + WorkDistance / 60.0d * Math.Sin(WorkCourse) / Form12.RhumbFactor(WorkOrig.Latitude, DLatDec));
+            // A distance that passes the pole, or goes round more than once, reaches no position.
+            if (Math.Abs(DLatDec) > 90d || Math.Abs(DLngDec) > 180d)
+            {
+                SendMsgBx("Invalid Distance - on this course it passes the pole or goes round the world", MessageBoxIcon.Hand);
+                return;
+            }
             WorkDest.Latitude = DLatDec;
             WorkDest.Longitude = DLngDec;
             // Held true, as in the mode switch, so filling the fields pops no message.
@@ -555,6 +567,15 @@ namespace CelestialTools
             var Tenths = (long)Math.Round(Math.Abs(DecDeg) * 600.0d);
             DegOut.Text = (Tenths / 600L).ToString();
             MinOut.Text = (Tenths % 600L / 10.0d).ToString("0.0");
+        }
+
+        /// <summary>
+        /// A position's degree and minute fields; the first bad one shows its message and gives
+        /// false, so nothing is converted from it.
+        /// </summary>
+        private bool EditPositionFields(TextBox LatDeg, TextBox LatMin, TextBox LongDeg, TextBox LongMin)
+        {
+            return EditLatDegreeField(LatDeg.Text) && EditLatLongMinField(LatMin.Text) && EditLongDegreeField(LongDeg.Text) && EditLatLongMinField(LongMin.Text);
         }
 
         private bool EditGenlInfo()

@@ -292,7 +292,7 @@ namespace CelestialTools
         /// Double precision then loses more of the phase as |T| grows.
         /// </summary>
         private static readonly IList<CommonGlobals.LBRFactor> EarthR31Factor = Array.AsReadOnly(new[]{
-            new CommonGlobals.LBRFactor(0.00000144595, 4.27319435148, 4.27319435148),// [0]
+            new CommonGlobals.LBRFactor(0.00000144595, 4.27319435148, 6283.07584999140),// [0]
             new CommonGlobals.LBRFactor(0.00000006729, 3.91697608662, 12566.15169998280)// [1]
         });
         

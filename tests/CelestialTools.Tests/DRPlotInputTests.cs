@@ -64,6 +64,58 @@ namespace CelestialTools.Tests
             Assert.Equal("", Form.txtDistance.Text);
         }
 
+        [Fact]
+        public void ZeroMinutesAreAccepted()
+        {
+            DRPlotInput Form = null;
+            var Messages = UiThread.Run(() =>
+            {
+                Form = Started("30", "0", 0, "60", "0", 0);
+                Form.DTDest.Value = Start.AddHours(6d);
+                Form.txtDestLDeg.Text = "31"; Form.txtDestLMin.Text = "0"; Form.cboDestL.SelectedIndex = 0;
+                Form.txtDestLoDeg.Text = "60"; Form.txtDestLoMin.Text = "0"; Form.cboDestLo.SelectedIndex = 0;
+                Form.btnCalcResults.PerformClick();
+            });
+            Assert.Empty(Messages);
+            Assert.Equal("000.0 60.0 10.0", Form.txtCourse.Text + " " + Form.txtDistance.Text + " " + Form.txtSpeed.Text);
+        }
+
+        /// <summary>
+        /// An empty field in either mode, or a distance past the pole, is refused with a message,
+        /// and nothing is computed.
+        /// </summary>
+        [Fact]
+        public void BadInputIsRefusedAndNothingComputed()
+        {
+            DRPlotInput Form = null;
+            var Messages = UiThread.Run(() =>
+            {
+                Form = Started("30", "30.0", 0, "60", "30.0", 0);
+                EnterDestination(Form);
+                Form.txtDestLMin.Clear();
+                Form.btnCalcResults.PerformClick();
+            });
+            // The first message is the one shown as the field is cleared.
+            Assert.Equal(new[] { "Invalid Minutes - must be numeric string", "Invalid Minutes - must be numeric string" }, Messages);
+            Assert.Equal("", Form.txtCourse.Text);
+
+            Messages = UiThread.Run(() =>
+            {
+                Form = Started("41", "15.0", 0, "70", "20.5", 0);
+                CalculateDestination(Form, "", "45", "06");
+            });
+            Assert.Equal(new[] { "Please enter NUMERIC course and distance and WHOLE elapsed days, hours and minutes" }, Messages);
+            Assert.Equal("", Form.txtDestLDeg.Text + Form.txtDestLoDeg.Text);
+
+            Messages = UiThread.Run(() =>
+            {
+                Form = Started("30", "30.0", 0, "60", "30.0", 0);
+                CalculateDestination(Form, "000", "6045", "06");
+            });
+            Assert.Equal(new[] { "Invalid Distance - on this course it passes the pole or goes round the world" }, Messages);
+            Assert.Equal("", Form.txtDestLDeg.Text + Form.txtDestLoDeg.Text);
+        }
+
         /// <summary>
         /// Switches to Calculate Dest as a user does, types course, speed, distance and elapsed
         /// time, and returns the destination shown.
