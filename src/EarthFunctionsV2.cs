@@ -343,7 +343,7 @@ namespace CelestialTools
         /// </summary>
         /// <param name="T">Variable</param>
         public static double Earth_L51V2(double T) =>
-            (0.0d + 0.000000008780 * Math.Cos(3.141592653589793d+0.0d*T)) * T*T*T*T*T;
+            (0.0d + 0.000000008780 * Math.Cos(Math.PI+0.0d*T)) * T*T*T*T*T;
         
         /// <summary>
         /// Description: Latitude coefficient T^0
