@@ -582,17 +582,17 @@ namespace CelestialTools
         {
             // Name, squadron and sight number are all required, and the sight number must be
             // numeric. The first missing item stops the calculation.
-            if (string.Compare(txtName.Text, null) == 0 | string.Compare(txtName.Text, "") == 0 | string.Compare(txtName.Text, null, false) == 0)
+            if (string.IsNullOrEmpty(txtName.Text))
             {
                 SendMsgBx("Please enter name for this plot or your name", MessageBoxIcon.Hand);
                 return false;
             }
-            else if (string.Compare(txtSquadron.Text, null) == 0 | string.Compare(txtSquadron.Text, "") == 0 | string.Compare(txtSquadron.Text, null, false) == 0)
+            else if (string.IsNullOrEmpty(txtSquadron.Text))
             {
                 SendMsgBx("Please enter squadron name for this plot or boat name", MessageBoxIcon.Hand);
                 return false;
             }
-            else if (string.Compare(txtSightNum.Text, null) == 0 | string.Compare(txtSightNum.Text, "") == 0 | string.Compare(txtSightNum.Text, null, false) == 0)
+            else if (string.IsNullOrEmpty(txtSightNum.Text))
             {
                 SendMsgBx("Please enter sight number for this plot", MessageBoxIcon.Hand);
                 return false;
