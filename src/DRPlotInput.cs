@@ -60,7 +60,7 @@ namespace CelestialTools
             WorkOrigDT = DateAndTime.Now;
             WorkDest = new GeoCoordinate();
             WorkDestDT = DateAndTime.Now;
-            WorkElapse = new TimeSpan(0, 0, 0, 0, 0);
+            WorkElapse = TimeSpan.Zero;
 
             // This must be set before the controls below are reset, and cleared only after all of
             // them are reset.
@@ -145,8 +145,7 @@ namespace CelestialTools
             }
             else
             {
-                var testfld = 0;
-                bool testflag = int.TryParse(TxtIn, out testfld);
+                bool testflag = int.TryParse(TxtIn, out int testfld);
                 if (!testflag)
                 {
                     SendMsgBx("Invalid Latitude Degree - must be integer between 0 and 90", MessageBoxIcon.Hand);
@@ -205,8 +204,7 @@ namespace CelestialTools
             }
             else
             {
-                var testfld = 0;
-                bool testflag = int.TryParse(TxtIn, out testfld);
+                bool testflag = int.TryParse(TxtIn, out int testfld);
                 if (!testflag)
                 {
                     SendMsgBx("Invalid Longitude Degree - must be integer between 0 and 180", MessageBoxIcon.Hand);
@@ -371,12 +369,10 @@ namespace CelestialTools
             }
             else
             {
-                var testfld = 0.0d;
-                decimal decfld;
-                bool testflag = decimal.TryParse(TxtIn, out decfld);
+                bool testflag = decimal.TryParse(TxtIn, out decimal decfld);
                 // On a failed parse, decfld holds 0, so this conversion is harmless. The value is
                 // only used once testflag is true.
-                testfld = Convert.ToDouble(decfld);
+                double testfld = Convert.ToDouble(decfld);
                 if (!testflag)
                 {
                     SendMsgBx("Invalid Minutes Field - must be decimal >= 0.0 and < 60.0", MessageBoxIcon.Hand);
