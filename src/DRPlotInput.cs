@@ -529,7 +529,7 @@ namespace CelestialTools
             }
             WorkOrig.Latitude = Form12.DecimalDegrees(txtStLDeg, txtStLMin, cboStL, "S");
             WorkOrig.Longitude = Form12.DecimalDegrees(txtStLoDeg, txtStLoMin, cboStLo, "W");
-            WorkCourse = WorkCourse * Math.PI / 180.0d;
+            WorkCourse = WorkCourse * Form12.Rad;
             var ElapsedSpan = new TimeSpan(ElapsedDay, ElapsedHr, ElapsedMin, 0);
             // The inverse of Form12's sailing: the difference of latitude is the distance along
             // the meridian, and the departure, divided by q, gives the difference of longitude.

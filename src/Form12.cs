@@ -9,7 +9,7 @@ namespace CelestialTools
     /// </summary>
     public partial class Form12 : Form
     {
-        private const double Rad = Math.PI / 180.0d;
+        internal const double Rad = Math.PI / 180.0d;
 
         public Form12()
         {
